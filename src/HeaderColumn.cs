@@ -1,0 +1,4 @@
+public class HeaderColumn
+{
+    public string Name;
+}
